@@ -81,5 +81,9 @@ namespace Vbn_MySQLista
 					conexaoMySql.Close();
 			}
 		}
+		private void btnSair_Click(object sender, EventArgs e)
+		{
+			this.Close();
+		}
 	}
 }

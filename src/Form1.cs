@@ -245,7 +245,14 @@ namespace Vbn_MySQLista
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
+                EventHandler value1 = new EventHandler(btnSair_Click);
+                Button temp_BtnSair = _btnSair;
+                if (temp_BtnSair != null)
+                    temp_BtnSair.Click -= value1;
                 _btnSair = value;
+                temp_BtnSair = _btnSair;
+                if (temp_BtnSair != null)
+                    temp_BtnSair.Click += value1;
             }
         }
 

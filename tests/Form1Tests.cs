@@ -94,5 +94,14 @@ namespace Vbn_MySQLista.Tests
 				}
 			}
 		}
+
+		[Fact]
+		public void SairClosesTheForm()
+		{
+			Form1 form = new Form1();
+			form.Show();
+			Find<Button>(form, "btnSair").PerformClick();
+			Assert.True(form.IsDisposed);
+		}
 	}
 }
