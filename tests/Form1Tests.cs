@@ -72,8 +72,9 @@ namespace Vbn_MySQLista.Tests
 					form.Show();
 					ListBox lbDados = Find<ListBox>(form, "lbDados");
 					RunWithoutMessageBox(form, () => Find<Button>(form, "btnAcessarDados").PerformClick());
-					Assert.Contains("Ana " + sufixo, lbDados.Items.Cast<object>().Select(o => o.ToString()));
-					Assert.Contains("Bruno " + sufixo, lbDados.Items.Cast<object>().Select(o => o.ToString()));
+					string[] nomes = lbDados.Items.Cast<object>().Select(o => o.ToString()).ToArray();
+					Assert.Contains("Ana " + sufixo, nomes);
+					Assert.Contains("Bruno " + sufixo, nomes);
 
 					RunWithoutMessageBox(form, () => lbDados.SelectedItem = "Bruno " + sufixo);
 					Assert.Equal(id2.ToString(), Find<TextBox>(form, "txtID").Text);
