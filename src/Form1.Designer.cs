@@ -29,6 +29,7 @@ namespace Vbn_MySQLista
 				comandoMySQl = new MySqlCommand(strSQL, conexaoMySql);
 				conexaoMySql.Open();
 				leitorDataReader = comandoMySQl.ExecuteReader();
+				lbDados.Items.Clear();
 				// texto que será mostrado
 				while (leitorDataReader.Read())
 					// adiciona o texto no Listbox

@@ -71,10 +71,12 @@ namespace Vbn_MySQLista.Tests
 				{
 					form.Show();
 					ListBox lbDados = Find<ListBox>(form, "lbDados");
+					// A second click lists each name once again, not twice.
+					RunWithoutMessageBox(form, () => Find<Button>(form, "btnAcessarDados").PerformClick());
 					RunWithoutMessageBox(form, () => Find<Button>(form, "btnAcessarDados").PerformClick());
 					string[] nomes = lbDados.Items.Cast<object>().Select(o => o.ToString()).ToArray();
-					Assert.Contains("Ana " + sufixo, nomes);
-					Assert.Contains("Bruno " + sufixo, nomes);
+					Assert.Single(nomes, "Ana " + sufixo);
+					Assert.Single(nomes, "Bruno " + sufixo);
 
 					RunWithoutMessageBox(form, () => lbDados.SelectedItem = "Bruno " + sufixo);
 					Assert.Equal(id2.ToString(), Find<TextBox>(form, "txtID").Text);
