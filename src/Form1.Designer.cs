@@ -63,7 +63,11 @@ namespace Vbn_MySQLista
 				comandoMySQl.Connection = conexaoMySql;
 				conexaoMySql.Open();
 				leitorDataReader = comandoMySQl.ExecuteReader();
-				leitorDataReader.Read();
+				if (!leitorDataReader.Read())
+				{
+					MessageBox.Show("Registro não encontrado");
+					return;
+				}
 				txtID.Text = leitorDataReader["Id"].ToString();
 				txtNome.Text = leitorDataReader["Nome"].ToString();
 				txtCPF.Text = leitorDataReader["CPF"].ToString();
