@@ -219,17 +219,15 @@ namespace Vbn_MySQLista
                 // Assigning the button through this property is what hooks btnAcessarDados_Click,
                 // so InitializeComponent must set the property rather than the field
                 // _btnAcessarDados.
-                EventHandler value1 = new EventHandler(btnAcessarDados_Click);
+                EventHandler handler = new EventHandler(btnAcessarDados_Click);
                 // The old button is unhooked first so a replaced button no longer fires the
                 // handler and a reassigned one never gets it twice.
-                Button temp_BtnAcessarDados = _btnAcessarDados;
-                if (temp_BtnAcessarDados != null)
-                    temp_BtnAcessarDados.Click -= value1;
+                if (_btnAcessarDados != null)
+                    _btnAcessarDados.Click -= handler;
                 // Null is allowed: it only detaches, and nothing is hooked afterwards.
                 _btnAcessarDados = value;
-                temp_BtnAcessarDados = _btnAcessarDados;
-                if (temp_BtnAcessarDados != null)
-                    temp_BtnAcessarDados.Click += value1;
+                if (_btnAcessarDados != null)
+                    _btnAcessarDados.Click += handler;
             }
         }
 
@@ -245,14 +243,12 @@ namespace Vbn_MySQLista
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = new EventHandler(btnSair_Click);
-                Button temp_BtnSair = _btnSair;
-                if (temp_BtnSair != null)
-                    temp_BtnSair.Click -= value1;
+                EventHandler handler = new EventHandler(btnSair_Click);
+                if (_btnSair != null)
+                    _btnSair.Click -= handler;
                 _btnSair = value;
-                temp_BtnSair = _btnSair;
-                if (temp_BtnSair != null)
-                    temp_BtnSair.Click += value1;
+                if (_btnSair != null)
+                    _btnSair.Click += handler;
             }
         }
 
@@ -399,14 +395,12 @@ namespace Vbn_MySQLista
                 // Same pattern as btnAcessarDados: setting lbDados is what attaches
                 // lbDados_SelectedIndexChanged, and the old list is detached before the new one is
                 // attached.
-                EventHandler value1 = new EventHandler(lbDados_SelectedIndexChanged);
-                ListBox temp_LbDados = _lbDados;
-                if (temp_LbDados != null)
-                    temp_LbDados.SelectedIndexChanged -= value1;
+                EventHandler handler = new EventHandler(lbDados_SelectedIndexChanged);
+                if (_lbDados != null)
+                    _lbDados.SelectedIndexChanged -= handler;
                 _lbDados = value;
-                temp_LbDados = _lbDados;
-                if (temp_LbDados != null)
-                    temp_LbDados.SelectedIndexChanged += value1;
+                if (_lbDados != null)
+                    _lbDados.SelectedIndexChanged += handler;
             }
         }
 
